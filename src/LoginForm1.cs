@@ -32,14 +32,13 @@ namespace TunesTweeter
 			btnLogin.Text = "Logging In...";
 			bool loginSuccessful = tw.ValidatePIN(TextBox1.Text);
 			if (loginSuccessful) {
-				string OAuth_Token_set = tw.OAuth_Token;
-				string OAuth_TokenSecret_set = tw.OAuth_TokenSecret;
+				My.MyProject.Forms.Form1.OAuth_Token = tw.OAuth_Token;
+				My.MyProject.Forms.Form1.OAuth_TokenSecret = tw.OAuth_TokenSecret;
+				My.MyProject.Forms.Form1.Visible = true;
+				My.MyProject.Forms.Form1.MinimizeBox = true;
+				Visible = false;
 			}
-			My.MyProject.Forms.Form1.Visible = true;
-			My.MyProject.Forms.Form1.MinimizeBox = true;
 			btnLogin.Text = "Login";
-
-			Visible = false;
 		}
 
 		private void txtUsername_TextChanged(System.Object sender, System.EventArgs e)

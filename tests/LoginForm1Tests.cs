@@ -27,12 +27,16 @@ namespace TunesTweeter.Tests
 		{
 			using (var login = new LoginForm1()) {
 				login.Show();
+				((Button)login.Controls["btnLogin"]).PerformClick();
+				Assert.True(login.Visible);
+				Assert.Empty(Application.OpenForms.OfType<Form1>());
 				string page = File.ReadAllText(Path.Combine(Path.GetTempPath(), "TwitterVB2-authorize.sh"));
 				login.Controls["TextBox1"].Text = Regex.Match(page, @"\d{7}").Value;
 				((Button)login.Controls["btnLogin"]).PerformClick();
 				Form1 main = Application.OpenForms.OfType<Form1>().Single();
 				Assert.False(login.Visible);
 				Assert.True(main.Visible);
+				Assert.False(string.IsNullOrEmpty(main.OAuth_Token) || string.IsNullOrEmpty(main.OAuth_TokenSecret));
 				main.Close();
 			}
 		}
